@@ -1,0 +1,3 @@
+namespace com.beltelor.LORVARELGame.FlurryAnalytics {
+  public class FlurryAnalyticsBakedData {}
+}

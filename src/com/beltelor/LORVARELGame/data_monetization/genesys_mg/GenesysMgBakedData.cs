@@ -1,0 +1,3 @@
+namespace com.beltelor.LORVARELGame.data_monetization.genesys_mg {
+  public class GenesysMgBakedData {}
+}

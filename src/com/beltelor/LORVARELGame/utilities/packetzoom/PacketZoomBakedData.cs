@@ -1,0 +1,3 @@
+namespace com.beltelor.LORVARELGame.utilities.packetzoom {
+  public class PacketZoomBakedData {}
+}
