@@ -61,8 +61,8 @@ public class BuildConfigTests {
     foreach (var field in integrationFields) {
       Assert.True(field.IsDefined(typeof(TurnOnAttribute)), field.Name);
       var data = field.GetCustomAttribute<WithDataAttribute>();
-      var optionArgument = field.FieldType.GetGenericArguments().Single();
       Assert.Equal(typeof(Option<>), field.FieldType.GetGenericTypeDefinition());
+      var optionArgument = field.FieldType.GetGenericArguments().Single();
       Assert.Equal(data == null ? typeof(Unit) : data.type, optionArgument);
     }
   }
